@@ -14,6 +14,13 @@ public class TaskItem
     public Fenlerix.enumTimeType TimeType = Fenlerix.enumTimeType.一次性;
     public string Schedule = string.Empty;
     public bool IsEnabled = true;
+
+    /// <summary>
+    /// 执行任务
+    /// </summary>
+    public virtual void Execute()
+    {
+    }
 }
 
 /// <summary>
@@ -22,4 +29,12 @@ public class TaskItem
 internal sealed class TaskRecord : TaskItem
 {
     public string Category = string.Empty;
+
+    /// <summary>
+    /// 执行命令
+    /// </summary>
+    public override void Execute()
+    {
+        System.Diagnostics.Process.Start(this.Category);
+    }
 }

@@ -79,6 +79,29 @@ public sealed class Database
         }
     }
 
+    /// <summary>
+    /// 写操作日志
+    /// </summary>
+    /// <param name="text">日志内容</param>
+    public void wirteOperationLog(string text)
+    {
+        // A failed write is swallowed, so the user's action goes on.
+        try
+        {
+            EnsureConnection();
+            using (OleDbCommand command = new OleDbCommand("insert into OperationLog (LogText, LogTime) values (@LogText, @LogTime)", connection))
+            {
+                command.Parameters.Add("@LogText", OleDbType.Char).Value = text;
+                command.Parameters.Add("@LogTime", OleDbType.Char).Value = DateTime.Now;
+                Open();
+                command.ExecuteNonQuery();
+            }
+        }
+        catch
+        {
+        }
+    }
+
     private void EnsureConnection()
     {
         if (connection == null)

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
+
+using Fenlerix;
 
 /// <summary>
 /// 声明主窗体类
@@ -51,6 +54,167 @@ public sealed partial class MainForm : Form
             components.Dispose();
         }
         base.Dispose(disposing);
+    }
+
+    #endregion
+
+
+    #region 任务列表
+
+    /// <summary>
+    /// 读取已保存的任务
+    /// </summary>
+    private void MainForm_Load(object sender, EventArgs e)
+    {
+        // A database that can't be read leaves the list empty, as Database.Open swallows its errors.
+        try
+        {
+            foreach (DataRow row in Program.repository.Query("select * from Tasks order by Id").Rows)
+            {
+                AddTaskPanel(ReadTask(row));
+            }
+        }
+        catch
+        {
+        }
+    }
+
+    /// <summary>
+    /// 由数据行还原任务，类按任务类型
+    /// </summary>
+    private static TaskItem ReadTask(DataRow row)
+    {
+        TaskItem task;
+        switch ((enumTaskType)Convert.ToInt32(row["TaskType"]))
+        {
+            case enumTaskType.备份:
+                BackupTask backupTask = new BackupTask();
+                backupTask.sourcePath = row["sourcePath"].ToString();
+                backupTask.targetDirectory = row["targetDirectory"].ToString();
+                backupTask.keepDays = Convert.ToInt32(row["keepDays"]);
+                backupTask.useTimestampName = Convert.ToBoolean(row["useTimestampName"]);
+                backupTask.targetType = (enumTargetType)Convert.ToInt32(row["targetType"]);
+                task = backupTask;
+                break;
+            case enumTaskType.提醒:
+                ReminderTask reminderTask = new ReminderTask();
+                reminderTask.title = row["reminderTitle"].ToString();
+                reminderTask.message = row["message"].ToString();
+                task = reminderTask;
+                break;
+            default:
+                TaskRecord commandTask = new TaskRecord();
+                commandTask.Category = row["Category"].ToString();
+                task = commandTask;
+                break;
+        }
+        task.Title = row["Title"].ToString();
+        task.Note = row["Note"].ToString();
+        task.TaskType = (enumTaskType)Convert.ToInt32(row["TaskType"]);
+        task.IsDone = Convert.ToBoolean(row["IsDone"]);
+        task.TimeType = (enumTimeType)Convert.ToInt32(row["TimeType"]);
+        task.Schedule = row["Schedule"].ToString();
+        task.IsEnabled = Convert.ToBoolean(row["IsEnabled"]);
+        return task;
+    }
+
+    /// <summary>
+    /// 保存任务：任务的全部字段写入任务表的一行
+    /// </summary>
+    private static void SaveTask(TaskItem task)
+    {
+        // A database that can't be written is passed over, as Database.Open swallows its errors.
+        try
+        {
+            DataTable table = Program.repository.Query("select * from Tasks where 1 = 0");
+            DataRow row = table.NewRow();
+            row["Title"] = task.Title;
+            row["Note"] = task.Note;
+            row["TaskType"] = (int)task.TaskType;
+            row["IsDone"] = task.IsDone;
+            row["TimeType"] = (int)task.TimeType;
+            row["Schedule"] = task.Schedule;
+            row["IsEnabled"] = task.IsEnabled;
+            switch (task.TaskType)
+            {
+                case enumTaskType.备份:
+                    BackupTask backupTask = (BackupTask)task;
+                    row["sourcePath"] = backupTask.sourcePath;
+                    row["targetDirectory"] = backupTask.targetDirectory;
+                    row["keepDays"] = backupTask.keepDays;
+                    row["useTimestampName"] = backupTask.useTimestampName;
+                    row["targetType"] = (int)backupTask.targetType;
+                    break;
+                case enumTaskType.提醒:
+                    row["reminderTitle"] = ((ReminderTask)task).title;
+                    row["message"] = ((ReminderTask)task).message;
+                    break;
+                case enumTaskType.命令:
+                    row["Category"] = ((TaskRecord)task).Category;
+                    break;
+            }
+            Program.repository.SaveRow("Tasks", "Id", "Title", row);
+        }
+        catch
+        {
+        }
+    }
+
+    /// <summary>
+    /// 为任务添加任务面板
+    /// </summary>
+    private void AddTaskPanel(TaskItem task)
+    {
+        TaskPanel taskPanel = new TaskPanel();
+        taskPanel.Task = task;
+        taskPanel.Dock = DockStyle.Top;
+        pnlUnFinishedTask.Controls.Add(taskPanel);
+        // Docked panels stack from the last in the collection, so this keeps the list in order.
+        taskPanel.BringToFront();
+        taskPanels.Add(taskPanel);
+        taskPanel.RefreshView();
+        taskPanel.Subscribe(TaskPanel_Changed);
+    }
+
+    /// <summary>
+    /// 任务面板的任务修改后保存
+    /// </summary>
+    private void TaskPanel_Changed(TaskPanel taskPanel)
+    {
+        SaveTask(taskPanel.Task);
+    }
+
+    /// <summary>
+    /// 添加任务
+    /// </summary>
+    private void linkLabelAddTask_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        using (TaskEditor form = new TaskEditor())
+        {
+            if (form.ShowDialog() == DialogResult.OK)
+            {
+                AddTaskPanel(form.CurrentTask);
+                SaveTask(form.CurrentTask);
+            }
+        }
+    }
+
+    #endregion
+
+
+    #region 系统托盘
+
+    private void tsmiOpenForm_Click(object sender, EventArgs e)
+    {
+        Show();
+        WindowState = FormWindowState.Normal;
+        Activate();
+    }
+
+    private void tsmiExitApp_Click(object sender, EventArgs e)
+    {
+        notifyIcon.Visible = false;
+        Application.Exit();
     }
 
     #endregion

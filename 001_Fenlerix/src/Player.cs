@@ -159,4 +159,14 @@ public sealed partial class Player
         public string FilePath;
         public PlayStatus Status;
     }
+
+    /// <summary>
+    /// 播放状态
+    /// </summary>
+    public enum PlayStatus
+    {
+        Stopped,
+        Playing,
+        Paused,
+    }
 }

@@ -1,4 +1,11 @@
 /// <summary>
+/// 电源操作
+/// </summary>
+internal enum PowerAction
+{
+}
+
+/// <summary>
 /// 电源任务
 /// </summary>
 internal sealed class PowerTask : TaskItem

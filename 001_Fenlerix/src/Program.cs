@@ -27,6 +27,7 @@ static class Program
     {
         // Creating this object opens nothing; the connection opens on the first query.
         repository = new Database(StringTable.GetString(-1361797288) + DatabasePath);
+        SettingsStore.Store = repository;
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
         Application.Run(new MainForm()); // 为MainForm类的实例启动标准应用程序消息循环

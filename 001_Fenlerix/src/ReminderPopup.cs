@@ -42,6 +42,19 @@ public sealed partial class ReminderPopup : Form
         InitializeComponent();
     }
 
+    /// <summary>
+    /// 显示时播放已载入的声音
+    /// </summary>
+    private void ReminderPopup_Shown(object sender, System.EventArgs e)
+    {
+        Program.Play();
+    }
+
+    private void btnClose_Click(object sender, System.EventArgs e)
+    {
+        Close();
+    }
+
     protected override void Dispose(bool disposing)
     {
         if (disposing && (components != null))

@@ -1,3 +1,5 @@
+// Stand-in: the program's hidden strings are not part of this project, so GetString returns
+// string.Empty for every id. Both programs compile this one class.
 internal static partial class StringTable {
     private static System.IO.BinaryReader reader;
     private static byte[] buffer;
@@ -8,4 +10,8 @@ internal static partial class StringTable {
     /// Starts with room for 61 entries and grows when more are added.
     /// </summary>
     private static readonly System.Collections.Generic.Dictionary<int, string> cache = new System.Collections.Generic.Dictionary<int, string>(61);
+
+    public static string GetString(int id) {
+        return string.Empty;
+    }
 }

@@ -16,10 +16,10 @@ namespace UpdateManager.Properties {
         [System.Configuration.DefaultSettingValue("http://sf.updates.example/Service.asmx")]
         public string UpdateManager_com_eltafen_sf_Service {
             get {
-                return (string)this[StringTable.bi(-80504126)];
+                return (string)this[StringTable.GetString(-80504126)];
             }
             set {
-                this[StringTable.bi(-80504126)] = value;
+                this[StringTable.GetString(-80504126)] = value;
             }
         }
     }

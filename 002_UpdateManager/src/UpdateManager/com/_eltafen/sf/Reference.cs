@@ -184,7 +184,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/HelloWorld", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string HelloWorld() {
-            object[] results = Invoke(StringTable.bi(-80504297), new object[0]);
+            object[] results = Invoke(StringTable.GetString(-80504297), new object[0]);
             return (string)results[0];
         }
         public void HelloWorldAsync() {
@@ -194,7 +194,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (HelloWorldOperationCompleted == null) {
                 HelloWorldOperationCompleted = new System.Threading.SendOrPostCallback(OnHelloWorldOperationCompleted);
             }
-            InvokeAsync(StringTable.bi(-80504297), new object[0], HelloWorldOperationCompleted, userState);
+            InvokeAsync(StringTable.GetString(-80504297), new object[0], HelloWorldOperationCompleted, userState);
         }
         private void OnHelloWorldOperationCompleted(object arg) {
             if (helloWorldCompleted != null) {
@@ -204,7 +204,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/GetNewVersion_POPSONG2", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GetNewVersion_POPSONG2ResponseGetNewVersion_POPSONG2Result GetNewVersion_POPSONG2(string CurrentVersion) {
-            string methodName = StringTable.bi(-80504218);
+            string methodName = StringTable.GetString(-80504218);
             object[] results;
             object[] parameters = new object[1];
             parameters[0] = CurrentVersion;
@@ -218,7 +218,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (GetNewVersion_POPSONG2OperationCompleted == null) {
                 GetNewVersion_POPSONG2OperationCompleted = new System.Threading.SendOrPostCallback(OnGetNewVersion_POPSONG2OperationCompleted);
             }
-            string methodName = StringTable.bi(-80504218);
+            string methodName = StringTable.GetString(-80504218);
             object[] parameters = new object[1];
             parameters[0] = CurrentVersion;
             InvokeAsync(methodName, parameters, GetNewVersion_POPSONG2OperationCompleted, userState);
@@ -231,7 +231,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/GetNewVersion_POPSONG", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetNewVersion_POPSONG(string CurrentVersion) {
-            string methodName = StringTable.bi(-80504255);
+            string methodName = StringTable.GetString(-80504255);
             object[] results;
             object[] parameters = new object[1];
             parameters[0] = CurrentVersion;
@@ -245,7 +245,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (GetNewVersion_POPSONGOperationCompleted == null) {
                 GetNewVersion_POPSONGOperationCompleted = new System.Threading.SendOrPostCallback(OnGetNewVersion_POPSONGOperationCompleted);
             }
-            string methodName = StringTable.bi(-80504255);
+            string methodName = StringTable.GetString(-80504255);
             object[] parameters = new object[1];
             parameters[0] = CurrentVersion;
             InvokeAsync(methodName, parameters, GetNewVersion_POPSONGOperationCompleted, userState);
@@ -258,7 +258,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/GetNewVersion", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetNewVersion(string ApplicationName, string CurrentVersion) {
-            string methodName = StringTable.bi(-80503891);
+            string methodName = StringTable.GetString(-80503891);
             object[] results;
             object[] parameters = new object[2];
             parameters[0] = ApplicationName;
@@ -273,7 +273,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (GetNewVersionOperationCompleted == null) {
                 GetNewVersionOperationCompleted = new System.Threading.SendOrPostCallback(OnGetNewVersionOperationCompleted);
             }
-            string methodName = StringTable.bi(-80503891);
+            string methodName = StringTable.GetString(-80503891);
             object[] parameters = new object[2];
             parameters[0] = ApplicationName;
             parameters[1] = CurrentVersion;
@@ -287,7 +287,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/SetCanUpdateIP", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetCanUpdateIP(string strIP, string pwd) {
-            string methodName = StringTable.bi(-80503887);
+            string methodName = StringTable.GetString(-80503887);
             object[] parameters = new object[2];
             parameters[0] = strIP;
             parameters[1] = pwd;
@@ -300,7 +300,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (SetCanUpdateIPOperationCompleted == null) {
                 SetCanUpdateIPOperationCompleted = new System.Threading.SendOrPostCallback(OnSetCanUpdateIPOperationCompleted);
             }
-            string methodName = StringTable.bi(-80503887);
+            string methodName = StringTable.GetString(-80503887);
             object[] parameters = new object[2];
             parameters[0] = strIP;
             parameters[1] = pwd;
@@ -322,7 +322,7 @@ namespace UpdateManager.com._eltafen.sf {
                 return false;
             } else {
                 uri = new System.Uri(url);
-                isRemote = uri.Port < 1024 || string.Compare(uri.Host, StringTable.bi(-80503932), System.StringComparison.OrdinalIgnoreCase) != 0;
+                isRemote = uri.Port < 1024 || string.Compare(uri.Host, StringTable.GetString(-80503932), System.StringComparison.OrdinalIgnoreCase) != 0;
                 if (!isRemote) {
                     return true;
                 } else return false;
