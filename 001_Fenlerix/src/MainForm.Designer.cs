@@ -110,6 +110,7 @@
             // notifyIcon
             // 
             this.notifyIcon.ContextMenuStrip = this.csMenu;
+            this.notifyIcon.Icon = System.Drawing.SystemIcons.Application;
             this.notifyIcon.Text = "Fenlerix";
             this.notifyIcon.Visible = true;
             // 

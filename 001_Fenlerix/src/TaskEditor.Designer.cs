@@ -75,7 +75,7 @@
             this.panel9.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel9.Location = new System.Drawing.Point(0, 0);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(560, 50);
+            this.panel9.Size = new System.Drawing.Size(560, 36);
             this.panel9.TabIndex = 0;
             // 
             // pictureBox1
@@ -83,20 +83,20 @@
             this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pictureBox1.Location = new System.Drawing.Point(0, 0);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(560, 50);
+            this.pictureBox1.Size = new System.Drawing.Size(560, 36);
             this.pictureBox1.TabStop = false;
             // 
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(44, 64);
+            this.label1.Location = new System.Drawing.Point(44, 44);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(65, 12);
             this.label1.Text = "任务名称：";
             // 
             // textBox1
             // 
-            this.textBox1.Location = new System.Drawing.Point(130, 60);
+            this.textBox1.Location = new System.Drawing.Point(130, 40);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(300, 21);
             this.textBox1.TabIndex = 1;
@@ -104,14 +104,14 @@
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(44, 94);
+            this.label11.Location = new System.Drawing.Point(44, 70);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(65, 12);
             this.label11.Text = "任务说明：";
             // 
             // textBox6
             // 
-            this.textBox6.Location = new System.Drawing.Point(130, 90);
+            this.textBox6.Location = new System.Drawing.Point(130, 66);
             this.textBox6.Name = "textBox6";
             this.textBox6.Size = new System.Drawing.Size(300, 21);
             this.textBox6.TabIndex = 2;
@@ -119,7 +119,7 @@
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(44, 124);
+            this.label2.Location = new System.Drawing.Point(44, 96);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(65, 12);
             this.label2.Text = "任务类型：";
@@ -132,7 +132,7 @@
             "备份",
             "提醒",
             "命令"});
-            this.comboBox1.Location = new System.Drawing.Point(130, 120);
+            this.comboBox1.Location = new System.Drawing.Point(130, 92);
             this.comboBox1.Name = "comboBox1";
             this.comboBox1.Size = new System.Drawing.Size(120, 20);
             this.comboBox1.TabIndex = 3;
@@ -143,7 +143,7 @@
             this.checkBox1.AutoSize = true;
             this.checkBox1.Checked = true;
             this.checkBox1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox1.Location = new System.Drawing.Point(280, 122);
+            this.checkBox1.Location = new System.Drawing.Point(280, 94);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Size = new System.Drawing.Size(96, 16);
             this.checkBox1.Text = "启用任务";
@@ -155,7 +155,7 @@
             this.checkBox3.AutoSize = true;
             this.checkBox3.Checked = true;
             this.checkBox3.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBox3.Location = new System.Drawing.Point(380, 122);
+            this.checkBox3.Location = new System.Drawing.Point(380, 94);
             this.checkBox3.Name = "checkBox3";
             this.checkBox3.Size = new System.Drawing.Size(96, 16);
             this.checkBox3.Text = "启动该任务";
