@@ -85,7 +85,8 @@ public sealed partial class MainForm : Form
     private static TaskItem ReadTask(DataRow row)
     {
         TaskItem task;
-        switch ((enumTaskType)Convert.ToInt32(row["TaskType"]))
+        enumTaskType taskType = (enumTaskType)Convert.ToInt32(row["TaskType"]);
+        switch (taskType)
         {
             case enumTaskType.备份:
                 BackupTask backupTask = new BackupTask();
@@ -110,7 +111,7 @@ public sealed partial class MainForm : Form
         }
         task.Title = row["Title"].ToString();
         task.Note = row["Note"].ToString();
-        task.TaskType = (enumTaskType)Convert.ToInt32(row["TaskType"]);
+        task.TaskType = taskType;
         task.IsDone = Convert.ToBoolean(row["IsDone"]);
         task.TimeType = (enumTimeType)Convert.ToInt32(row["TimeType"]);
         task.Schedule = row["Schedule"].ToString();

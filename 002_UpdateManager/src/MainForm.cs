@@ -47,6 +47,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         return url.TrimEnd('/') + "/";
     }
     private void MainForm_Shown(object sender, System.EventArgs e) {
+        webClient.DownloadProgressChanged += webClient_DownloadProgressChanged;
         isBusy = true;
         updateThread = new System.Threading.Thread(CheckForUpdate);
         updateThread.IsBackground = true;
@@ -76,14 +77,13 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     private void DownloadFiles() {
         try {
             System.IO.Directory.CreateDirectory(AppState.TempFolder);
-            webClient.DownloadProgressChanged += webClient_DownloadProgressChanged;
             int count = versionTable.Rows.Count;
             for (int i = 0; i < count; i++) {
                 string fileName = versionTable.Rows[i][0].ToString();
                 ShowStatus("正在下载：" + fileName);
                 webClient.DownloadFileTaskAsync(new System.Uri(remoteFileUrl + fileName), System.IO.Path.Combine(AppState.TempFolder, fileName)).Wait();
                 int done = (i + 1) * 100 / count;
-                RunOnForm(delegate { progressBar2.Value = done; });
+                RunOnForm(new ActionHandler(delegate { progressBar2.Value = done; }));
             }
             foreach (System.Data.DataRow row in versionTable.Rows) {
                 string fileName = row[0].ToString();
@@ -99,24 +99,20 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         ShowStatus(AppState.StatusMessage);
     }
     private void webClient_DownloadProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e) {
-        RunOnForm(delegate { progressBar1.Value = e.ProgressPercentage; });
+        RunOnForm(new ActionHandler(delegate { progressBar1.Value = e.ProgressPercentage; }));
     }
     /// <summary>
     /// Runs the action on the window's thread; a window closed meanwhile is left alone.
     /// </summary>
-    private void RunOnForm(ActionHandler action) {
+    private void RunOnForm(System.Delegate action, params object[] arguments) {
         try {
-            Invoke(action);
+            Invoke(action, arguments);
         } catch (System.InvalidOperationException) {
         }
     }
     private void ShowStatus(string message) {
         if (InvokeRequired) {
-            // A window closed meanwhile is left alone.
-            try {
-                Invoke(new StatusHandler(ShowStatus), message);
-            } catch (System.InvalidOperationException) {
-            }
+            RunOnForm(new StatusHandler(ShowStatus), message);
             return;
         }
         label7.Text = message;
