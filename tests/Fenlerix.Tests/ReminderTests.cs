@@ -10,14 +10,14 @@ public class ReminderTests
     {
         ReminderTask task = new ReminderTask();
         task.title = "Stand up";
-        task.message = "Stretch for a minute";
+        task.message = "Stretch";
 
         task.Execute();
 
         ReminderPopup popup = null;
         TestSupport.PumpUntil(() => (popup = Application.OpenForms.OfType<ReminderPopup>().FirstOrDefault()) != null && popup.Visible);
         string[] shown = (string[])popup.Invoke(new System.Func<string[]>(() => new[] { popup.Text, TestSupport.Field<TextBox>(popup, "txtContent").Text }));
-        Assert.Equal(new[] { "Stand up", "Stretch for a minute" }, shown);
+        Assert.Equal(new[] { "Stand up", "Stretch" }, shown);
         popup.Invoke(new MethodInvoker(TestSupport.Field<Button>(popup, "btnClose").PerformClick));
         TestSupport.PumpUntil(() => !Application.OpenForms.OfType<ReminderPopup>().Any());
     }
