@@ -43,6 +43,7 @@ public sealed partial class Player
             returnBuffer = returnBuffer.PadLeft(127, Convert.ToChar(StringTable.GetString(-1361797472)));
             // The length of this string is passed as the buffer size, so the padding must come
             // before GetShortPathName.
+            shortPath = string.Empty;
             shortPath = shortPath.PadLeft(260, Convert.ToChar(StringTable.GetString(-1361797472)));
             State.FilePath = filePath;
             result = MultimediaNative.GetShortPathName(State.FilePath, shortPath, shortPath.Length);
@@ -137,6 +138,9 @@ public sealed partial class Player
         lengthBuffer = string.Empty;
         lengthBuffer = lengthBuffer.PadLeft(128, Convert.ToChar(StringTable.GetString(-1361797472)));
         MultimediaNative.mciSendString(StringTable.GetString(-1361797519), lengthBuffer, lengthBuffer.Length, 0);
+        lengthBuffer = lengthBuffer.Trim();
+        if (lengthBuffer == string.Empty)
+            return 0;
         // Also stored in State; truncates like GetLength, e.g. 1999 gives 1.
         State.Position = (int)(Convert.ToDouble(lengthBuffer) / 1000d);
         return State.Position;

@@ -415,6 +415,7 @@ using Fenlerix;
 		{
 			// A run in progress makes further calls return without starting another.
 			if ( this.isExecuting ) return;
+			this.isExecuting = true;
 
 			this.lbTime.Text = "正在执行命令 请稍候。。。";
 			this.lbTime.Visible = true;
@@ -431,7 +432,6 @@ using Fenlerix;
 		/// </summary>
 		private void executeNewThread()
 		{
-			this.isExecuting = true;
 			try
 			{
 				switch (Task.TaskType)
@@ -451,7 +451,9 @@ using Fenlerix;
 				}
 			}
 			catch (Exception e)
-			{}
+			{
+				Program.repository.wirteOperationLog(string.Format("执行任务失败：任务名称 = {0} , 错误 = {1}", Task.Title, e.Message));
+			}
 			finally
 			{
 				// 重绘界面

@@ -77,4 +77,22 @@ public class TaskPanelTests
             TestSupport.PumpUntil(() => File.Exists(marker) && countdown.Text == string.Empty);
         }
     }
+
+    [Fact]
+    public void FailedRunIsWrittenToTheLog()
+    {
+        Program.repository = TestSupport.NewDatabase();
+        TaskRecord task = new TaskRecord();
+        task.Title = "broken";
+        task.TaskType = enumTaskType.命令;
+        task.Category = Path.Combine(TestSupport.NewFolder(), "missing");
+        using (Form host = new Form())
+        {
+            TaskPanel panel = Show(task, host);
+            panel.RunTaskAsync();
+
+            TestSupport.PumpUntil(() => !TestSupport.Field<bool>(panel, "isExecuting"));
+        }
+        Assert.StartsWith("执行任务失败：任务名称 = broken , 错误 = ", (string)Program.repository.QueryScalar("select LogText from OperationLog"));
+    }
 }

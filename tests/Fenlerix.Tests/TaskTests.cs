@@ -21,9 +21,11 @@ public class TaskTests
         string root = Path.Combine(folder, "target", "a_b");
         string expired = Path.Combine(root, DateTime.Now.AddDays(-10).ToString("yyyy-MM-dd"));
         string recent = Path.Combine(root, DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd"));
+        string lastKept = Path.Combine(root, DateTime.Now.AddDays(-5).ToString("yyyy-MM-dd"));
         string notDate = Path.Combine(root, "notes");
         Directory.CreateDirectory(expired);
         Directory.CreateDirectory(recent);
+        Directory.CreateDirectory(lastKept);
         Directory.CreateDirectory(notDate);
         BackupTask task = new BackupTask();
         task.Note = "a/b";
@@ -39,6 +41,7 @@ public class TaskTests
         Assert.Equal("data", File.ReadAllText(copy));
         Assert.False(Directory.Exists(expired));
         Assert.True(Directory.Exists(recent));
+        Assert.True(Directory.Exists(lastKept));
         Assert.True(Directory.Exists(notDate));
     }
 
