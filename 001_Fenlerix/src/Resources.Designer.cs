@@ -3,13 +3,13 @@ using System.Resources;
 
 [System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
 [System.Diagnostics.DebuggerNonUserCode]
-internal sealed class Resources2
+internal sealed class Resources
 {
 	private static ResourceManager resourceMan;
 
 	private static CultureInfo resourceCulture;
 
-	internal Resources2()
+	internal Resources()
 	{
 	}
 
@@ -17,7 +17,7 @@ internal sealed class Resources2
 	{
 		if (resourceMan == null)
 		{
-			ResourceManager temp = new ResourceManager("Fenlerix.Properties.Resources", typeof(Resources2).Assembly);
+			ResourceManager temp = new ResourceManager("Fenlerix.Properties.Resources", typeof(Resources).Assembly);
 			resourceMan = temp;
 		}
 		return resourceMan;

@@ -1,8 +1,8 @@
 [System.Diagnostics.DebuggerNonUserCode]
 [System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
-internal sealed class Resources2 {
+internal sealed class Resources {
     private static System.Resources.ResourceManager resourceMan;
     private static System.Globalization.CultureInfo resourceCulture;
-    internal Resources2() {
+    internal Resources() {
     }
 }
