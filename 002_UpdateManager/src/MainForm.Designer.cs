@@ -2,7 +2,7 @@ public sealed partial class MainForm {
     /// <summary>
     /// The form's designer layout.
     /// </summary>
-    private void an() {
+    private void InitializeComponent() {
         this.label1 = new System.Windows.Forms.Label();
         this.label2 = new System.Windows.Forms.Label();
         this.label3 = new System.Windows.Forms.Label();

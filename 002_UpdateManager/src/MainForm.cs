@@ -19,11 +19,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// Field initializers run during construction, so AppState.ServerBaseUrl must be set before any
     /// MainForm is created. Later changes are not picked up.
     /// </summary>
-    private string baseUrl = bq(AppState.ServerBaseUrl);
+    private string baseUrl = WithTrailingSlash(AppState.ServerBaseUrl);
     /// <summary>
     /// Built from the same base address as baseUrl, so both always point at one server.
     /// </summary>
-    private string remoteFileUrl = string.Concat(bq(AppState.ServerBaseUrl), StringTable.GetString(-80503121));
+    private string remoteFileUrl = string.Concat(WithTrailingSlash(AppState.ServerBaseUrl), StringTable.GetString(-80503121));
     /// <summary>
     /// Shared by the whole form, and a WebClient runs only one request at a time.
     /// </summary>
@@ -32,7 +32,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     private bool isDone = false;
     private System.ComponentModel.IContainer components = null;
     public MainForm() {
-        an();
+        InitializeComponent();
     }
     protected override void Dispose(bool disposing) {
         if (disposing && components != null) {
@@ -43,7 +43,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// <summary>
     /// The base address with one trailing '/'.
     /// </summary>
-    private static string bq(string url) {
+    private static string WithTrailingSlash(string url) {
         return url.TrimEnd('/') + "/";
     }
     private void MainForm_Shown(object sender, System.EventArgs e) {
