@@ -83,7 +83,7 @@ public sealed class Database
     /// 写操作日志
     /// </summary>
     /// <param name="text">日志内容</param>
-    public void wirteOperationLog(string text)
+    public void WriteOperationLog(string text)
     {
         // A failed write is swallowed, so the user's action goes on.
         try
@@ -250,7 +250,7 @@ public sealed class Database
     /// <param name="strTableName">表名</param>
     /// <param name="keyName">键字段名</param>
     /// <param name="srDataRow">含数据的数据行</param>
-    public void InsertRow(string strTableName, string keyName, DataRow srDataRow)
+    public void WriteRowByKey(string strTableName, string keyName, DataRow srDataRow)
     {
         // Builds a name = placeholder pair for each non-key column, in column order, then selects
         // the row by key.
@@ -347,7 +347,7 @@ public sealed class Database
             // Overwrites the key in the caller's row, so the caller can read the stored key after
             // the method returns.
             srDataRow[keyName] = QueryScalar(keySql);
-            InsertRow(strTableName, keyName, srDataRow);
+            WriteRowByKey(strTableName, keyName, srDataRow);
         }
     }
 
@@ -355,17 +355,17 @@ public sealed class Database
     /// 检查指定数据行是否存在
     /// </summary>
     /// <param name="strTableName">表名</param>
-    /// <param name="arryName">依据字段名数组</param>
+    /// <param name="columnNames">依据字段名数组</param>
     /// <param name="srDataRow">含查询内容的数据行</param>
     /// <returns>存在时为true</returns>
-    public bool RowExists(string strTableName, string[] arryName, DataRow srDataRow)
+    public bool RowExists(string strTableName, string[] columnNames, DataRow srDataRow)
     {
         string str = string.Empty;
-        for (int i = 0; i < arryName.Length; i++)
+        for (int i = 0; i < columnNames.Length; i++)
         {
             // Builds one text comparison per listed column joined with and, e.g. {"A","B"} gives
             // A='x' and B='y'.
-            str += arryName[i] + "='" + srDataRow[arryName[i]].ToString().Replace("'", "''") + "'" + (i == arryName.Length - 1 ? string.Empty : " and ");
+            str += columnNames[i] + "='" + srDataRow[columnNames[i]].ToString().Replace("'", "''") + "'" + (i == columnNames.Length - 1 ? string.Empty : " and ");
         }
 
         // Any nonzero count means the row exists.

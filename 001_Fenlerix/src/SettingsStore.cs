@@ -120,7 +120,7 @@ public static class SettingsStore
     /// 将指定设置写回数据库
     /// </summary>
     /// <param name="keyValue">键值</param>
-    public static void DeleteSetting(string keyValue)
+    public static void SaveSetting(string keyValue)
     {
         // settings must already be loaded. When no row matches, nothing is written.
         DataRow[] rows = settings.Select(StringTable.GetString(-1361797267) + keyValue + StringTable.GetString(-1361798848));

@@ -138,7 +138,7 @@ using Fenlerix;
 			string logString = "用户操作：{{ 是否任务展开 = {0} , 任务名称 = {1} }}";
 			// Logs 1 when the panel ends expanded (enabled), 0 when collapsed.
 			logString = string.Format(logString,(Task.IsEnabled ? "1" : "0"), Task.Title);
-			Program.repository.wirteOperationLog(logString);
+			Program.repository.WriteOperationLog(logString);
 		}
 
 		/// <summary>
@@ -251,7 +251,7 @@ using Fenlerix;
 			// 写日志
 			string logString = "用户操作：{{ 立即执行任务 , 任务名称 = {0} }}";
 			logString = string.Format(logString, Task.Title);
-			Program.repository.wirteOperationLog(logString);
+			Program.repository.WriteOperationLog(logString);
 
 			// Picks the second log line by task type; it is filled with the title below.
 			switch (Task.TaskType)
@@ -267,7 +267,7 @@ using Fenlerix;
 					break;
 			}
 			logString = string.Format(logString, Task.Title);
-			Program.repository.wirteOperationLog(logString);
+			Program.repository.WriteOperationLog(logString);
 
 			// 触发修改事件
 			RaiseChanged();
@@ -452,7 +452,7 @@ using Fenlerix;
 			}
 			catch (Exception e)
 			{
-				Program.repository.wirteOperationLog(string.Format("执行任务失败：任务名称 = {0} , 错误 = {1}", Task.Title, e.Message));
+				Program.repository.WriteOperationLog(string.Format("执行任务失败：任务名称 = {0} , 错误 = {1}", Task.Title, e.Message));
 			}
 			finally
 			{

@@ -12,7 +12,7 @@ public class DatabaseTests
         Database database = TestSupport.NewDatabase();
         DateTime before = DateTime.Now.AddSeconds(-1);
 
-        database.wirteOperationLog("用户操作：it's");
+        database.WriteOperationLog("用户操作：it's");
 
         DataTable log = database.Query("select LogText, LogTime from OperationLog");
         Assert.Equal("用户操作：it's", log.Rows[0]["LogText"]);
@@ -22,8 +22,8 @@ public class DatabaseTests
     [Fact]
     public void OperationLogThatCannotBeWrittenDoesNotThrow()
     {
-        new Database("Data Source=" + Path.Combine(TestSupport.NewFolder(), "none", "x.db")).wirteOperationLog("lost");
-        new Database("not a connection string").wirteOperationLog("lost");
+        new Database("Data Source=" + Path.Combine(TestSupport.NewFolder(), "none", "x.db")).WriteOperationLog("lost");
+        new Database("not a connection string").WriteOperationLog("lost");
     }
 
     [Fact]
