@@ -104,15 +104,15 @@ public sealed partial class MainForm : Form
                 task = reminderTask;
                 break;
             default:
-                TaskRecord commandTask = new TaskRecord();
-                commandTask.Category = row["Category"].ToString();
+                CommandTask commandTask = new CommandTask();
+                commandTask.Command = row["Category"].ToString();
                 task = commandTask;
                 break;
         }
         task.Title = row["Title"].ToString();
         task.Note = row["Note"].ToString();
         task.TaskType = taskType;
-        task.IsDone = Convert.ToBoolean(row["IsDone"]);
+        task.IsStarted = Convert.ToBoolean(row["IsDone"]);
         task.TimeType = (enumTimeType)Convert.ToInt32(row["TimeType"]);
         task.Schedule = row["Schedule"].ToString();
         task.IsEnabled = Convert.ToBoolean(row["IsEnabled"]);
@@ -132,7 +132,7 @@ public sealed partial class MainForm : Form
             row["Title"] = task.Title;
             row["Note"] = task.Note;
             row["TaskType"] = (int)task.TaskType;
-            row["IsDone"] = task.IsDone;
+            row["IsDone"] = task.IsStarted;
             row["TimeType"] = (int)task.TimeType;
             row["Schedule"] = task.Schedule;
             row["IsEnabled"] = task.IsEnabled;
@@ -151,7 +151,7 @@ public sealed partial class MainForm : Form
                     row["message"] = ((ReminderTask)task).message;
                     break;
                 case enumTaskType.命令:
-                    row["Category"] = ((TaskRecord)task).Category;
+                    row["Category"] = ((CommandTask)task).Command;
                     break;
             }
             Program.repository.SaveRow("Tasks", "Id", "Title", row);

@@ -98,7 +98,7 @@ public sealed partial class TaskEditor : Form
         textBox6.Text = task.Note;
         comboBox1.SelectedIndex = (int)task.TaskType;
         checkBox1.Checked = task.IsEnabled;
-        checkBox3.Checked = task.IsDone;
+        checkBox3.Checked = task.IsStarted;
         comboBox3.SelectedIndex = (int)task.TimeType;
         switch (task.TimeType)
         {
@@ -127,7 +127,7 @@ public sealed partial class TaskEditor : Form
                 textBox5.Text = ((ReminderTask)task).message;
                 break;
             case enumTaskType.命令:
-                comboBox5.Text = ((TaskRecord)task).Category;
+                comboBox5.Text = ((CommandTask)task).Command;
                 break;
         }
     }
@@ -156,8 +156,8 @@ public sealed partial class TaskEditor : Form
                 task = reminderTask;
                 break;
             default:
-                TaskRecord commandTask = new TaskRecord();
-                commandTask.Category = comboBox5.Text;
+                CommandTask commandTask = new CommandTask();
+                commandTask.Command = comboBox5.Text;
                 task = commandTask;
                 break;
         }
@@ -165,7 +165,7 @@ public sealed partial class TaskEditor : Form
         task.Note = textBox6.Text;
         task.TaskType = (enumTaskType)comboBox1.SelectedIndex;
         task.IsEnabled = checkBox1.Checked;
-        task.IsDone = checkBox3.Checked;
+        task.IsStarted = checkBox3.Checked;
         task.TimeType = (enumTimeType)comboBox3.SelectedIndex;
         // Written as TaskPanel reads it: a date and time, times of day, or whole seconds.
         switch (task.TimeType)

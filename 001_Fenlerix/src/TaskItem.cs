@@ -4,13 +4,13 @@
 public class TaskItem
 {
     /// <summary>
-    /// Text fields start empty rather than null; a new item starts with IsEnabled true and IsDone
+    /// Text fields start empty rather than null; a new item starts with IsEnabled true and IsStarted
     /// false.
     /// </summary>
     public string Title = string.Empty;
     public string Note = string.Empty;
     public Fenlerix.enumTaskType TaskType = Fenlerix.enumTaskType.提醒;
-    public bool IsDone = false;
+    public bool IsStarted = false;
     public Fenlerix.enumTimeType TimeType = Fenlerix.enumTimeType.一次性;
     public string Schedule = string.Empty;
     public bool IsEnabled = true;
@@ -24,17 +24,17 @@ public class TaskItem
 }
 
 /// <summary>
-/// 带分类的任务记录类
+/// 命令任务
 /// </summary>
-internal sealed class TaskRecord : TaskItem
+internal sealed class CommandTask : TaskItem
 {
-    public string Category = string.Empty;
+    public string Command = string.Empty;
 
     /// <summary>
     /// 执行命令
     /// </summary>
     public override void Execute()
     {
-        System.Diagnostics.Process.Start(this.Category);
+        System.Diagnostics.Process.Start(this.Command);
     }
 }

@@ -158,7 +158,7 @@ using Fenlerix;
 		public void RefreshView()
 		{
 			// 根据是否启用设定标识及功能文字连接颜色
-			if ( this.Task.IsDone )
+			if ( this.Task.IsStarted )
 			{
 				llbExpand.Text = "停止该任务";
 				llbExpand.LinkColor = Color.CornflowerBlue;
@@ -189,7 +189,7 @@ using Fenlerix;
 					lbTaskInfo.Text = "提醒内容：" + ((ReminderTask)(this.Task)).title;
 					break;
 				case enumTaskType.命令:
-					lbTaskInfo.Text = "命令：" + ((TaskRecord)(this.Task)).Category;
+					lbTaskInfo.Text = "命令：" + ((CommandTask)(this.Task)).Command;
 					break;
 			}
 
@@ -307,7 +307,7 @@ using Fenlerix;
 			else
 			{
 				// 设置界面，主要为时间设置
-				if (!Task.IsDone)
+				if (!Task.IsStarted)
 				{
 					this.lbTime.Visible = false;
 					this.timer1.Enabled = false;
@@ -445,7 +445,7 @@ using Fenlerix;
 						remindTask.Execute();
 						break;
 					case enumTaskType.命令:
-						TaskRecord commandTask = (TaskRecord)this.Task;
+						CommandTask commandTask = (CommandTask)this.Task;
 						commandTask.Execute();
 						break;
 				}

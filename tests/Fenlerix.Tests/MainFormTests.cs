@@ -24,11 +24,11 @@ public class MainFormTests
 
             Assert.Equal(3, panels.Count);
             BackupTask backup = (BackupTask)panels[0].Task;
-            Assert.Equal(new object[] { "backup", "docs", true, enumTimeType.开关系统, false }, new object[] { backup.Title, backup.Note, backup.IsDone, backup.TimeType, backup.IsEnabled });
+            Assert.Equal(new object[] { "backup", "docs", true, enumTimeType.开关系统, false }, new object[] { backup.Title, backup.Note, backup.IsStarted, backup.TimeType, backup.IsEnabled });
             Assert.Equal(new object[] { "/src", "/dst", 7, true, enumTargetType.文件夹同步备份 }, new object[] { backup.sourcePath, backup.targetDirectory, backup.keepDays, backup.useTimestampName, backup.targetType });
             ReminderTask reminder = (ReminderTask)panels[1].Task;
             Assert.Equal(new object[] { enumTimeType.时间间隔, "90", "Stand up", "Stretch" }, new object[] { reminder.TimeType, reminder.Schedule, reminder.title, reminder.message });
-            Assert.Equal("/bin/true", ((TaskRecord)panels[2].Task).Category);
+            Assert.Equal("/bin/true", ((CommandTask)panels[2].Task).Command);
             Assert.Equal("命令：/bin/true", TestSupport.Field<Label>(panels[2], "lbTaskInfo").Text);
             Assert.All(panels, panel => Assert.Same(TestSupport.Field<Panel>(form, "pnlUnFinishedTask"), panel.Parent));
         }
@@ -54,7 +54,7 @@ public class MainFormTests
         BackupTask task = new BackupTask();
         task.Title = "nightly";
         task.TaskType = enumTaskType.备份;
-        task.IsDone = true;
+        task.IsStarted = true;
         task.Schedule = DateTime.Now.AddMinutes(1).ToString("yyyy-MM-dd HH:mm:ss");
         using (MainForm form = new MainForm())
         using (Timer answer = new Timer())

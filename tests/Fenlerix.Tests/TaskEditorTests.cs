@@ -35,7 +35,7 @@ public class TaskEditorTests
         backup.TimeType = enumTimeType.一次性;
         backup.Schedule = "2030-01-02 03:04:05";
         backup.IsEnabled = false;
-        backup.IsDone = true;
+        backup.IsStarted = true;
         backup.sourcePath = "/data/source";
         backup.targetDirectory = "/data/backup";
         backup.keepDays = 7;
@@ -46,11 +46,11 @@ public class TaskEditorTests
         reminder.Schedule = "08:00,20:30";
         reminder.title = "Stand up";
         reminder.message = "Stretch";
-        TaskRecord command = new TaskRecord();
+        CommandTask command = new CommandTask();
         command.TaskType = enumTaskType.命令;
         command.TimeType = enumTimeType.时间间隔;
         command.Schedule = "5400";
-        command.Category = "/bin/true";
+        command.Command = "/bin/true";
 
         foreach (TaskItem task in new TaskItem[] { backup, reminder, command })
         {

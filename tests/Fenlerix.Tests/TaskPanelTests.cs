@@ -20,7 +20,7 @@ public class TaskPanelTests
     private static string Countdown(enumTimeType timeType, string schedule)
     {
         TaskItem task = new ReminderTask();
-        task.IsDone = true;
+        task.IsStarted = true;
         task.TimeType = timeType;
         task.Schedule = schedule;
         using (Form host = new Form())
@@ -64,11 +64,11 @@ public class TaskPanelTests
     public void DueTaskRunsFromItsTimer()
     {
         string marker = Path.Combine(TestSupport.NewFolder(), "ran");
-        TaskRecord task = new TaskRecord();
+        CommandTask task = new CommandTask();
         task.TaskType = enumTaskType.命令;
-        task.IsDone = true;
+        task.IsStarted = true;
         task.Schedule = DateTime.Now.AddSeconds(2).ToString("yyyy-MM-dd HH:mm:ss");
-        task.Category = TestSupport.ScriptWriting(marker);
+        task.Command = TestSupport.ScriptWriting(marker);
         using (Form host = new Form())
         {
             Label countdown = TestSupport.Field<Label>(Show(task, host), "lbTime");
@@ -82,10 +82,10 @@ public class TaskPanelTests
     public void FailedRunIsWrittenToTheLog()
     {
         Program.repository = TestSupport.NewDatabase();
-        TaskRecord task = new TaskRecord();
+        CommandTask task = new CommandTask();
         task.Title = "broken";
         task.TaskType = enumTaskType.命令;
-        task.Category = Path.Combine(TestSupport.NewFolder(), "missing");
+        task.Command = Path.Combine(TestSupport.NewFolder(), "missing");
         using (Form host = new Form())
         {
             TaskPanel panel = Show(task, host);

@@ -98,8 +98,8 @@ public class TaskTests
     public void CommandTaskRunsItsCommand()
     {
         string marker = Path.Combine(TestSupport.NewFolder(), "ran");
-        TaskRecord task = new TaskRecord();
-        task.Category = TestSupport.ScriptWriting(marker);
+        CommandTask task = new CommandTask();
+        task.Command = TestSupport.ScriptWriting(marker);
 
         task.Execute();
 

@@ -16,7 +16,7 @@ namespace Fenlerix
 	public enum enumTaskType : int
 	{
 		/// <summary>
-		/// TaskPanel casts each value to its own task class: BackupTask, ReminderTask, TaskRecord.
+		/// TaskPanel casts each value to its own task class: BackupTask, ReminderTask, CommandTask.
 		/// </summary>
 		备份 = 0,
 		提醒 = 1,
