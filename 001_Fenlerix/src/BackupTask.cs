@@ -93,7 +93,7 @@ internal sealed class BackupTask : TaskItem
 		}
 
 		// 删除超过保留天数的备份
-		DateTime expireDate = DateTime.Today.AddDays((double)(this.keepDays * -1));
+		DateTime expireDate = DateTime.Today.AddDays(this.keepDays * -1);
 		DirectoryInfo root = new DirectoryInfo(backupRoot);
 		foreach (DirectoryInfo directory in root.GetDirectories())
 		{

@@ -222,16 +222,15 @@ public sealed partial class MainForm : Form
 
 
     // 响应WM_QUERYENDSESSION消息，表示操作系统要退出的消息
-    protected override void WndProc(ref Message Mymessage)
+    protected override void WndProc(ref Message m)
     {
-        int MsgID = Mymessage.Msg;
-        if (MsgID == 17)
+        if (m.Msg == 17)
         {
             // Only records the request and does not cancel it; the message still goes to
             // base.WndProc, which sends the default reply.
             Program.ShutdownRequested = true;
         }
-        base.WndProc(ref Mymessage);
+        base.WndProc(ref m);
     }
 
     private delegate void RefreshHandler();

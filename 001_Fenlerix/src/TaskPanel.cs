@@ -349,16 +349,16 @@ using Fenlerix;
 					break;
 				case enumTimeType.时间点:
 					// 解析任务时间
-					string[] contains = this.Task.Schedule.Split(",，； ;".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+					string[] timePoints = this.Task.Schedule.Split(",，； ;".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 
 					// 准备计算时间，当日时间现在时间范围内
-					DateTime today = DateTime.Now;
+					DateTime now = DateTime.Now;
 					DateTime nextPoint = DateTime.MinValue;
-					DateTime point = today;
-					foreach (string s in contains)
+					DateTime point = now;
+					foreach (string s in timePoints)
 					{
 						point = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd ") + s);
-						if (point > today)
+						if (point > now)
 						{
 							if (nextPoint == DateTime.MinValue)
 							{
@@ -366,17 +366,17 @@ using Fenlerix;
 							}
 							else
 							{
-								if (point.Subtract(today) < nextPoint.Subtract(today)) nextPoint = point;
+								if (point.Subtract(now) < nextPoint.Subtract(now)) nextPoint = point;
 							}
 						}
 					}
 					// 准备计算时间，次日时间现在时间范围内
-					foreach (string s in contains)
+					foreach (string s in timePoints)
 					{
 						// With "08:00,20:00" at 21:00 both times today are past, so tomorrow 08:00
 						// is chosen.
 						point = DateTime.Parse(DateTime.Now.AddDays(1).ToString("yyyy-MM-dd ") + s);
-						if (point > today)
+						if (point > now)
 						{
 							if (nextPoint == DateTime.MinValue)
 							{
@@ -384,7 +384,7 @@ using Fenlerix;
 							}
 							else
 							{
-								if (point.Subtract(today) < nextPoint.Subtract(today)) nextPoint = point;
+								if (point.Subtract(now) < nextPoint.Subtract(now)) nextPoint = point;
 							}
 						}
 					}
@@ -437,16 +437,13 @@ using Fenlerix;
 				switch (Task.TaskType)
 				{
 					case enumTaskType.备份:
-						BackupTask backupTask = (BackupTask)this.Task;
-						backupTask.Execute();
+						((BackupTask)this.Task).Execute();
 						break;
 					case enumTaskType.提醒:
-						ReminderTask remindTask = (ReminderTask)this.Task;
-						remindTask.Execute();
+						((ReminderTask)this.Task).Execute();
 						break;
 					case enumTaskType.命令:
-						CommandTask commandTask = (CommandTask)this.Task;
-						commandTask.Execute();
+						((CommandTask)this.Task).Execute();
 						break;
 				}
 			}
