@@ -204,11 +204,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/GetNewVersion_POPSONG2", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public GetNewVersion_POPSONG2ResponseGetNewVersion_POPSONG2Result GetNewVersion_POPSONG2(string CurrentVersion) {
-            string methodName = StringTable.GetString(-80504218);
-            object[] results;
-            object[] parameters = new object[1];
-            parameters[0] = CurrentVersion;
-            results = Invoke(methodName, parameters);
+            object[] results = Invoke(StringTable.GetString(-80504218), new object[] { CurrentVersion });
             return (GetNewVersion_POPSONG2ResponseGetNewVersion_POPSONG2Result)results[0];
         }
         public void GetNewVersion_POPSONG2Async(string CurrentVersion) {
@@ -218,10 +214,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (GetNewVersion_POPSONG2OperationCompleted == null) {
                 GetNewVersion_POPSONG2OperationCompleted = new System.Threading.SendOrPostCallback(OnGetNewVersion_POPSONG2OperationCompleted);
             }
-            string methodName = StringTable.GetString(-80504218);
-            object[] parameters = new object[1];
-            parameters[0] = CurrentVersion;
-            InvokeAsync(methodName, parameters, GetNewVersion_POPSONG2OperationCompleted, userState);
+            InvokeAsync(StringTable.GetString(-80504218), new object[] { CurrentVersion }, GetNewVersion_POPSONG2OperationCompleted, userState);
         }
         private void OnGetNewVersion_POPSONG2OperationCompleted(object arg) {
             if (getNewVersion_POPSONG2Completed != null) {
@@ -231,11 +224,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/GetNewVersion_POPSONG", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetNewVersion_POPSONG(string CurrentVersion) {
-            string methodName = StringTable.GetString(-80504255);
-            object[] results;
-            object[] parameters = new object[1];
-            parameters[0] = CurrentVersion;
-            results = Invoke(methodName, parameters);
+            object[] results = Invoke(StringTable.GetString(-80504255), new object[] { CurrentVersion });
             return (System.Data.DataSet)results[0];
         }
         public void GetNewVersion_POPSONGAsync(string CurrentVersion) {
@@ -245,10 +234,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (GetNewVersion_POPSONGOperationCompleted == null) {
                 GetNewVersion_POPSONGOperationCompleted = new System.Threading.SendOrPostCallback(OnGetNewVersion_POPSONGOperationCompleted);
             }
-            string methodName = StringTable.GetString(-80504255);
-            object[] parameters = new object[1];
-            parameters[0] = CurrentVersion;
-            InvokeAsync(methodName, parameters, GetNewVersion_POPSONGOperationCompleted, userState);
+            InvokeAsync(StringTable.GetString(-80504255), new object[] { CurrentVersion }, GetNewVersion_POPSONGOperationCompleted, userState);
         }
         private void OnGetNewVersion_POPSONGOperationCompleted(object arg) {
             if (getNewVersion_POPSONGCompleted != null) {
@@ -258,12 +244,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/GetNewVersion", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetNewVersion(string ApplicationName, string CurrentVersion) {
-            string methodName = StringTable.GetString(-80503891);
-            object[] results;
-            object[] parameters = new object[2];
-            parameters[0] = ApplicationName;
-            parameters[1] = CurrentVersion;
-            results = Invoke(methodName, parameters);
+            object[] results = Invoke(StringTable.GetString(-80503891), new object[] { ApplicationName, CurrentVersion });
             return (System.Data.DataSet)results[0];
         }
         public void GetNewVersionAsync(string ApplicationName, string CurrentVersion) {
@@ -273,11 +254,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (GetNewVersionOperationCompleted == null) {
                 GetNewVersionOperationCompleted = new System.Threading.SendOrPostCallback(OnGetNewVersionOperationCompleted);
             }
-            string methodName = StringTable.GetString(-80503891);
-            object[] parameters = new object[2];
-            parameters[0] = ApplicationName;
-            parameters[1] = CurrentVersion;
-            InvokeAsync(methodName, parameters, GetNewVersionOperationCompleted, userState);
+            InvokeAsync(StringTable.GetString(-80503891), new object[] { ApplicationName, CurrentVersion }, GetNewVersionOperationCompleted, userState);
         }
         private void OnGetNewVersionOperationCompleted(object arg) {
             if (getNewVersionCompleted != null) {
@@ -287,11 +264,7 @@ namespace UpdateManager.com._eltafen.sf {
         }
         [System.Web.Services.Protocols.SoapDocumentMethod("http://tempuri.org/SetCanUpdateIP", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void SetCanUpdateIP(string strIP, string pwd) {
-            string methodName = StringTable.GetString(-80503887);
-            object[] parameters = new object[2];
-            parameters[0] = strIP;
-            parameters[1] = pwd;
-            Invoke(methodName, parameters);
+            Invoke(StringTable.GetString(-80503887), new object[] { strIP, pwd });
         }
         public void SetCanUpdateIPAsync(string strIP, string pwd) {
             SetCanUpdateIPAsync(strIP, pwd, null);
@@ -300,11 +273,7 @@ namespace UpdateManager.com._eltafen.sf {
             if (SetCanUpdateIPOperationCompleted == null) {
                 SetCanUpdateIPOperationCompleted = new System.Threading.SendOrPostCallback(OnSetCanUpdateIPOperationCompleted);
             }
-            string methodName = StringTable.GetString(-80503887);
-            object[] parameters = new object[2];
-            parameters[0] = strIP;
-            parameters[1] = pwd;
-            InvokeAsync(methodName, parameters, SetCanUpdateIPOperationCompleted, userState);
+            InvokeAsync(StringTable.GetString(-80503887), new object[] { strIP, pwd }, SetCanUpdateIPOperationCompleted, userState);
         }
         private void OnSetCanUpdateIPOperationCompleted(object arg) {
             if (setCanUpdateIPCompleted != null) {
@@ -316,17 +285,11 @@ namespace UpdateManager.com._eltafen.sf {
             base.CancelAsync(userState);
         }
         private bool IsLocalFileSystemWebService(string url) {
-            System.Uri uri;
-            bool isRemote = url != null && !(url == string.Empty);
-            if (!isRemote) {
+            if (url == null || url == string.Empty) {
                 return false;
-            } else {
-                uri = new System.Uri(url);
-                isRemote = uri.Port < 1024 || string.Compare(uri.Host, StringTable.GetString(-80503932), System.StringComparison.OrdinalIgnoreCase) != 0;
-                if (!isRemote) {
-                    return true;
-                } else return false;
             }
+            System.Uri uri = new System.Uri(url);
+            return uri.Port >= 1024 && string.Compare(uri.Host, StringTable.GetString(-80503932), System.StringComparison.OrdinalIgnoreCase) == 0;
         }
     }
 
